@@ -934,4 +934,489 @@ namespace DocuSignAction42.DocuSign {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class Recipient : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string iDField;
+        
+        private string userNameField;
+        
+        private string emailField;
+        
+        private RecipientTypeCode typeField;
+        
+        private ushort routingOrderField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string ID {
+            get {
+                return this.iDField;
+            }
+            set {
+                this.iDField = value;
+                this.RaisePropertyChanged("ID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string UserName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+                this.RaisePropertyChanged("UserName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+                this.RaisePropertyChanged("Email");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public RecipientTypeCode Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public ushort RoutingOrder {
+            get {
+                return this.routingOrderField;
+            }
+            set {
+                this.routingOrderField = value;
+                this.RaisePropertyChanged("RoutingOrder");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public enum RecipientTypeCode {
+        
+        Signer,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class Tab : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string documentIDField;
+        
+        private string recipientIDField;
+        
+        private TabTypeCode typeField;
+        
+        private AnchorTab anchorTabItemField;
+        
+        private CustomTabType customTabTypeField;
+        
+        private bool customTabTypeSpecifiedField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=0)]
+        public string DocumentID {
+            get {
+                return this.documentIDField;
+            }
+            set {
+                this.documentIDField = value;
+                this.RaisePropertyChanged("DocumentID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="positiveInteger", Order=1)]
+        public string RecipientID {
+            get {
+                return this.recipientIDField;
+            }
+            set {
+                this.recipientIDField = value;
+                this.RaisePropertyChanged("RecipientID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public TabTypeCode Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public AnchorTab AnchorTabItem {
+            get {
+                return this.anchorTabItemField;
+            }
+            set {
+                this.anchorTabItemField = value;
+                this.RaisePropertyChanged("AnchorTabItem");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public CustomTabType CustomTabType {
+            get {
+                return this.customTabTypeField;
+            }
+            set {
+                this.customTabTypeField = value;
+                this.RaisePropertyChanged("CustomTabType");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CustomTabTypeSpecified {
+            get {
+                return this.customTabTypeSpecifiedField;
+            }
+            set {
+                this.customTabTypeSpecifiedField = value;
+                this.RaisePropertyChanged("CustomTabTypeSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public enum TabTypeCode {
+        
+        SignHere,
+        
+        DateSigned,
+        
+        Custom,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AnchorTab : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string anchorTabStringField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string AnchorTabString {
+            get {
+                return this.anchorTabStringField;
+            }
+            set {
+                this.anchorTabStringField = value;
+                this.RaisePropertyChanged("AnchorTabString");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public enum CustomTabType {
+        
+        Checkbox,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public enum SigningLocationCode {
+        
+        InPerson,
+        
+        Online,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class Correction {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class CorrectionStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopePDF {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class PDFOptions {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class DocumentPDFs {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class PDFsOptions {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeStatusFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class FilteredEnvelopeStatusChanges {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeStatusChangeFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class FilteredEnvelopeStatuses {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class RecipientEsignList {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class RecipientList {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class BrandResults {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class BrandDefinitions {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class BrandDeleteRequest {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class VoidEnvelopeStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class RequestRecipientTokenAuthenticationAssertion {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class RequestRecipientTokenClientURLs {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class TransferEnvelopeStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AccountMembershipFeaturesList {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AccountSetting {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AuthoritativeCopyExportStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AuthoritativeCopyExportDocuments {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class TemplateReference {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeInformation {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class CompositeTemplate {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class DocuSignEnvelopeInformation {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class PurgeDocumentStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeTemplate {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class SaveTemplateResult {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EnvelopeTemplateDefinition {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AddressBookItem {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class UpdateAddressBookResult {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AddressBookRemoveItem {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class SynchEnvelopeStatus {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class FolderResults {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class FolderFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class AvailableFolders {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class FoldersFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class MoveEnvelopesArg {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class DeleteEnvelopesArg {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class CaptiveRecipientResults {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class DeleteCaptiveRecipientsSignaturesArg {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class ConnectFailure {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class ConnectFailuresFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class PublishConnectFailuresResult {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class PublishConnectFailuresFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class GetSharedAccessResult {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class SharedAccessFilter {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class SetSharedAccessRequest {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class CustomField {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class VaultingOptions {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class Notification {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class Attachment {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EventNotification {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class EmailSettings {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class DocumentField {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class ErrorDetails {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.docusign.net/API/3.0")]
+    public class SharedItemResult {
+    }
 }

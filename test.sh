@@ -1,11 +1,7 @@
 #!/usr/bin/env bash
-# The test command: installs Mono when it is missing, builds the plug-in and runs its tests.
+# The test command: installs Mono when it is missing, starts the DocuSign stand-in, builds the
+# plug-in and runs its tests against the stand-in.
 set -euo pipefail
-cd "$(dirname "$0")"
+source "$(dirname "$0")/stubs/DocuSignService/start-stub.sh"
 
-if ! command -v mono >/dev/null; then
-  apt-get update
-  DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete
-fi
-
-dotnet test tests/DocuSignAction42.Tests
+dotnet test "$ROOT/tests/DocuSignAction42.Tests"

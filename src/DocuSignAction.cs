@@ -39,7 +39,7 @@ namespace DocuSignAction42
 
                 var user = getParam(Parameter1Name, actionParameter);
                 var pwd = getParam(Parameter2Name, actionParameter);
-                var baseUrl = "https://demo.docusign.net/api/3.0";
+                var baseUrl = Environment.GetEnvironmentVariable("DOCUSIGN_BASE_URL") ?? "https://demo.docusign.net/api/3.0";
                 var accountID = getParam(Parameter7Name, actionParameter);
                 var environment = getParam(Parameter9Name, actionParameter);
                 // Any value other than "prod" keeps the demo endpoint and the configured account
@@ -49,7 +49,7 @@ namespace DocuSignAction42
 
                     try
                     {
-                        DocuSignLogin.CredentialSoapClient loginApi = new DocuSignLogin.CredentialSoapClient(new BasicHttpBinding(BasicHttpSecurityMode.Transport), new EndpointAddress("https://docusign.net/api/3.0/credential.asmx"));
+                        DocuSignLogin.CredentialSoapClient loginApi = new DocuSignLogin.CredentialSoapClient(new BasicHttpBinding(BasicHttpSecurityMode.Transport), new EndpointAddress(Environment.GetEnvironmentVariable("DOCUSIGN_CREDENTIAL_URL") ?? "https://docusign.net/api/3.0/credential.asmx"));
                         DocuSignLogin.LoginResult loginResult = loginApi.Login(user, pwd, true);
 
                         // The first account of the login result decides both the API base URL and

@@ -19,7 +19,7 @@ fi
 
 mkdir -p "$STUB"
 if [ ! -f "$STUB/cert.pem" ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost" \
+  openssl req -x509 -newkey rsa:2048 -nodes -days 365 -subj "/CN=localhost/O=DocuSign stand-in $(date +%s%N)" \
     -addext "subjectAltName=DNS:localhost" -keyout "$STUB/key.pem" -out "$STUB/cert.pem" 2>/dev/null
 fi
 cert-sync --quiet --user "$STUB/cert.pem"

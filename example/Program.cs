@@ -1,3 +1,4 @@
+// Stand-in for the document-generation host that loads this plug-in: see the class comment.
 using System;
 using System.Collections.Generic;
 using System.IO;

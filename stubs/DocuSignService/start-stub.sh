@@ -32,7 +32,7 @@ dotnet "$ROOT/stubs/DocuSignService/bin/Debug/net10.0/DocuSignService.dll" \
   --Kestrel:Certificates:Default:Path="$STUB/cert.pem" \
   --Kestrel:Certificates:Default:KeyPath="$STUB/key.pem" > "$STUB/stub.log" 2>&1 &
 STUB_PID=$!
-trap 'kill $STUB_PID' EXIT
+trap 'kill $STUB_PID; wait $STUB_PID || true' EXIT
 for _ in $(seq 1 60); do
   grep -q "Now listening" "$STUB/stub.log" && break
   sleep 1

@@ -42,9 +42,10 @@ IResult CreateAndSendEnvelope(XElement envelope, string authentication)
     {
         return Fault("The user name or password is not valid.");
     }
-    if ((string?)envelope.Element(api + "AccountId") != accountId)
+    var envelopeAccountId = (string?)envelope.Element(api + "AccountId");
+    if (envelopeAccountId != accountId)
     {
-        return Fault("The user has no access to account " + (string?)envelope.Element(api + "AccountId") + ".");
+        return Fault("The user has no access to account " + envelopeAccountId + ".");
     }
     var envelopeId = Guid.NewGuid().ToString();
     envelope.Save(Path.Combine(outbox, envelopeId + ".xml"));

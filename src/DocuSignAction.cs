@@ -13,15 +13,15 @@ namespace DocuSignAction42
 {
     class DocuSignAction : ICustomOutputAction
     {
-        const string Parameter1Name = "DocuSignCredentialsUser";
-        const string Parameter2Name = "DocuSignCredentialsPassWord";
-        const string Parameter3Name = "RecipientEMail";
-        const string Parameter4Name = "RecipientName";
-        const string Parameter5Name = "EmailHeader";
-        const string Parameter6Name = "EmailBody";
-        const string Parameter7Name = "DocuSignAccountID";
-        const string Parameter8Name = "DocumentFileName";
-        const string Parameter9Name = "Environment";
+        const string UserParameterName = "DocuSignCredentialsUser";
+        const string PasswordParameterName = "DocuSignCredentialsPassWord";
+        const string RecipientEMailParameterName = "RecipientEMail";
+        const string RecipientNameParameterName = "RecipientName";
+        const string EmailHeaderParameterName = "EmailHeader";
+        const string EmailBodyParameterName = "EmailBody";
+        const string AccountIDParameterName = "DocuSignAccountID";
+        const string DocumentFileNameParameterName = "DocumentFileName";
+        const string EnvironmentParameterName = "Environment";
 
         public DesiredFormatInfo defineDesiredFormat(List<KeyValuePair<string, string>> actionParameter)
         { 
@@ -37,11 +37,11 @@ namespace DocuSignAction42
             {
                 ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
 
-                var user = getParam(Parameter1Name, actionParameter);
-                var pwd = getParam(Parameter2Name, actionParameter);
+                var user = getParam(UserParameterName, actionParameter);
+                var pwd = getParam(PasswordParameterName, actionParameter);
                 var baseUrl = Environment.GetEnvironmentVariable("DOCUSIGN_BASE_URL") ?? "https://demo.docusign.net/api/3.0";
-                var accountID = getParam(Parameter7Name, actionParameter);
-                var environment = getParam(Parameter9Name, actionParameter);
+                var accountID = getParam(AccountIDParameterName, actionParameter);
+                var environment = getParam(EnvironmentParameterName, actionParameter);
                 // Any value other than "prod" keeps the demo endpoint and the configured account
                 // ID; only "prod" logs in against the live credential service.
                 if(!string.IsNullOrEmpty(environment) && environment.ToLower() == "prod")
@@ -94,8 +94,8 @@ namespace DocuSignAction42
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 
 
-                    var emails = getParam(Parameter3Name, actionParameter).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
-                    var usernames = getParam(Parameter4Name, actionParameter).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    var emails = getParam(RecipientEMailParameterName, actionParameter).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                    var usernames = getParam(RecipientNameParameterName, actionParameter).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                     var recipients = new Recipient[emails.Length];
                     // Recipient IDs are 1-based strings ("1", "2", ...); the tab loop below sets
                     // tab RecipientID the same way, so the two loops must number recipients
@@ -126,8 +126,8 @@ namespace DocuSignAction42
                     Envelope API1 = new Envelope();
 
                     /* Step 2. Define Email in Envelope */
-                    API1.Subject = getParam(Parameter5Name, actionParameter);
-                    API1.EmailBlurb = getParam(Parameter6Name, actionParameter);
+                    API1.Subject = getParam(EmailHeaderParameterName, actionParameter);
+                    API1.EmailBlurb = getParam(EmailBodyParameterName, actionParameter);
                     API1.Recipients = recipients;
                     API1.AccountId = accountID;
 
@@ -136,7 +136,7 @@ namespace DocuSignAction42
                     Document doc = new Document();
 
                     doc.ID = "1";
-                    doc.Name = getParam(Parameter8Name, actionParameter);
+                    doc.Name = getParam(DocumentFileNameParameterName, actionParameter);
                     doc.PDFBytes = generatedDocument;
 
                     API1.Documents[0] = doc;

@@ -123,26 +123,26 @@ namespace DocuSignAction42
                         recipients[i] = rcp;
                     }
                     
-                    Envelope API1 = new Envelope();
+                    Envelope envelope = new Envelope();
 
                     /* Step 2. Define Email in Envelope */
-                    API1.Subject = getParam(EmailHeaderParameterName, actionParameter);
-                    API1.EmailBlurb = getParam(EmailBodyParameterName, actionParameter);
-                    API1.Recipients = recipients;
-                    API1.AccountId = accountID;
+                    envelope.Subject = getParam(EmailHeaderParameterName, actionParameter);
+                    envelope.EmailBlurb = getParam(EmailBodyParameterName, actionParameter);
+                    envelope.Recipients = recipients;
+                    envelope.AccountId = accountID;
 
                     /* Step 3. Embed the pdf in the Envelope */
-                    API1.Documents = new Document[1];
+                    envelope.Documents = new Document[1];
                     Document doc = new Document();
 
                     doc.ID = "1";
                     doc.Name = getParam(DocumentFileNameParameterName, actionParameter);
                     doc.PDFBytes = generatedDocument;
 
-                    API1.Documents[0] = doc;
+                    envelope.Documents[0] = doc;
 
                     /* Step 4. Define where to place the signer and date */
-                    API1.Tabs = new Tab[recipients.Length*2+1];
+                    envelope.Tabs = new Tab[recipients.Length*2+1];
                     for(int i = 0; i < recipients.Length; i++)
                     {
                         Tab tab = new Tab();
@@ -151,7 +151,7 @@ namespace DocuSignAction42
                         tab.Type = TabTypeCode.SignHere;
                         tab.AnchorTabItem = new AnchorTab();
                         tab.AnchorTabItem.AnchorTabString = "$$Signer" + (i+1).ToString() + "$$";
-                        API1.Tabs[i*2] = tab;
+                        envelope.Tabs[i*2] = tab;
 
                         Tab tabDate = new Tab();
                         tabDate.DocumentID = "1";
@@ -165,7 +165,7 @@ namespace DocuSignAction42
                         {
                             tabDate.AnchorTabItem.AnchorTabString = "$$Date" + (i + 1).ToString() + "$$";
                         }
-                        API1.Tabs[i*2+1] = tabDate;
+                        envelope.Tabs[i*2+1] = tabDate;
                     }
                     Tab tabCheckbox = new Tab();
                     tabCheckbox.DocumentID = "1";
@@ -179,8 +179,8 @@ namespace DocuSignAction42
                     tabCheckbox.CustomTabTypeSpecified = true;
                     tabCheckbox.AnchorTabItem = new AnchorTab();
                     tabCheckbox.AnchorTabItem.AnchorTabString = "$$Checkbox$$";
-                    API1.Tabs[API1.Tabs.Length-1] = tabCheckbox;
-                    api.CreateAndSendEnvelope(API1);
+                    envelope.Tabs[envelope.Tabs.Length-1] = tabCheckbox;
+                    api.CreateAndSendEnvelope(envelope);
                 }
             }
             catch (Exception e)

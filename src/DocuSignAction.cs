@@ -104,17 +104,17 @@ namespace DocuSignAction42
                     {
                         Recipient rcp = new Recipient();
                         rcp.Email = emails[i];
-                        var un = "";
+                        var userName = "";
                         // When fewer names than emails are given, the missing name leaves the
                         // index out of range; the catch keeps the signer with an empty user name
                         // instead of failing the send.
                         try
                         {
-                            un = usernames[i];
+                            userName = usernames[i];
                         }
                         catch(Exception)
                         { }
-                        rcp.UserName = un;
+                        rcp.UserName = userName;
                         rcp.Type = RecipientTypeCode.Signer;
                         rcp.ID = (i + 1).ToString();
                         // Every signer gets routing order 1, so all recipients receive the

@@ -125,13 +125,13 @@ namespace DocuSignAction42
                     
                     Envelope envelope = new Envelope();
 
-                    /* Step 2. Define Email in Envelope */
+                    /* Define Email in Envelope */
                     envelope.Subject = getParam(EmailHeaderParameterName, actionParameter);
                     envelope.EmailBlurb = getParam(EmailBodyParameterName, actionParameter);
                     envelope.Recipients = recipients;
                     envelope.AccountId = accountID;
 
-                    /* Step 3. Embed the pdf in the Envelope */
+                    /* Embed the pdf in the Envelope */
                     envelope.Documents = new Document[1];
                     Document doc = new Document();
 
@@ -141,7 +141,7 @@ namespace DocuSignAction42
 
                     envelope.Documents[0] = doc;
 
-                    /* Step 4. Define where to place the signer and date */
+                    /* Define where to place the signer and date */
                     envelope.Tabs = new Tab[recipients.Length*2+1];
                     for(int i = 0; i < recipients.Length; i++)
                     {
